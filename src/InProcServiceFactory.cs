@@ -20,5 +20,15 @@ namespace VALNEVIK.Huxley.Service.Factory
             this.Huxley_Services_Presentation();
             this.Huxley_FormServices();
         }
+
+        // Each module's generated part of this partial class implements its own registration.
+        partial void Huxley_ClientApplicationServices();
+        partial void Huxley_ApplicationServices();
+        partial void Huxley_Context();
+        partial void Huxley_LiveServices_Services();
+        partial void Huxley_Report_Services();
+        partial void Huxley_Services();
+        partial void Huxley_Services_Presentation();
+        partial void Huxley_FormServices();
     }
 }
